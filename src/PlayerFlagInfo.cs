@@ -1,0 +1,17 @@
+namespace QuaraRo.Proto
+{
+    [global::ProtoBuf.ProtoContract(Name = "HAGIMCFBDFI")]
+    public class PlayerFlagInfo : global::ProtoBuf.IExtensible
+    {
+        private global::ProtoBuf.IExtension __pbn__extensionData;
+        global::ProtoBuf.IExtension global::ProtoBuf.IExtensible.GetExtensionObject(bool createIfMissing)
+            => global::ProtoBuf.Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+
+        [global::ProtoBuf.ProtoMember(15, Name = "IGICODJOECL")]
+        public PlayerProfile Profile { get; set; }
+
+        [global::ProtoBuf.ProtoMember(4, Name = "HELDIGLMBMI")]
+        public bool IsFlagged { get; set; }
+
+    }
+}
