@@ -107,7 +107,7 @@ public class ExpeditionTeamNotify : IExtensible
 }
 
 [ProtoContract(Name = "EGCCGEADANJ")]
-public class AvatarSlot : IExtensible
+public class AvatarSlot2 : IExtensible
 {
 	private IExtension __pbn__extensionData;
 	IExtension IExtensible.GetExtensionObject(bool createIfMissing) => Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);

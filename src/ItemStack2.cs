@@ -2,7 +2,7 @@ using ProtoBuf;
 
 namespace QuaraRo.Proto {
 	[ProtoContract(Name = "CEMPNGGCHOH")]
-	public class ItemStack : IExtensible
+	public class ItemStack2 : IExtensible
 		{
 
 		private IExtension __pbn__extensionData;

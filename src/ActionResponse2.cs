@@ -2,7 +2,7 @@ using ProtoBuf;
 
 namespace QuaraRo.Proto {
 	[ProtoContract(Name = "LEEFFPMIDCO")]
-	public class ActionResponse : IExtensible
+	public class ActionResponse2 : IExtensible
 		{
 
 		private IExtension __pbn__extensionData;

@@ -6,7 +6,7 @@ namespace QuaraRo.Proto
     /// Coordinates are unsigned varints: 127 takes one byte, 128 takes two, and 0 is omitted.
     /// </summary>
     [ProtoContract(Name = @"ECKNFHCDJFH")]
-    public class Position : IExtensible
+    public class Position2 : IExtensible
     {
         [ProtoMember(14, Name = @"CLMDBEPFDNG")]
         public uint X { get; set; }

@@ -1,0 +1,6 @@
+namespace QuaraRo.Proto;
+
+public enum BattleResult
+{
+    None = 0,
+}

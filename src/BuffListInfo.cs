@@ -1,0 +1,11 @@
+using ProtoBuf;
+
+namespace QuaraRo.Proto;
+
+[ProtoContract]
+public class BuffListInfo : IExtensible
+{
+    private IExtension __pbn__extensionData;
+    IExtension IExtensible.GetExtensionObject(bool createIfMissing)
+        => Extensible.GetExtensionObject(ref __pbn__extensionData, createIfMissing);
+}

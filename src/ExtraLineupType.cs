@@ -1,0 +1,6 @@
+namespace QuaraRo.Proto;
+
+public enum ExtraLineupType
+{
+    None = 0,
+}

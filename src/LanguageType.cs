@@ -1,0 +1,6 @@
+namespace QuaraRo.Proto;
+
+public enum LanguageType
+{
+    None = 0,
+}

@@ -1,0 +1,6 @@
+namespace QuaraRo.Proto;
+
+public enum MailKind
+{
+    None = 0,
+}

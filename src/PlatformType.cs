@@ -1,0 +1,6 @@
+namespace QuaraRo.Proto;
+
+public enum PlatformType
+{
+    None = 0,
+}

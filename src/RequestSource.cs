@@ -1,0 +1,6 @@
+namespace QuaraRo.Proto;
+
+public enum RequestSource
+{
+    None = 0,
+}
