@@ -146,7 +146,8 @@ public class JobTests
         Assert.Equal("4A020102" + "5003", Encode(phone));
         Assert.Equal("72026869", Encode(new GmTalkScNotify { Msg = "hi" }));
 
-        Assert.Equal((4u, 1u), (Decode<SelectChatBubbleScRsp>("18047801").CurrentId, Decode<SelectChatBubbleScRsp>("18047801").BubbleStatus));
+        var bubbleBack = Decode<SelectChatBubbleScRsp>("18047801");
+        Assert.Equal((4u, 1u), (bubbleBack.CurrentId, bubbleBack.BubbleStatus));
         var phoneBack = Decode<GetPhoneDataScRsp>("4A0201025003");
         Assert.Equal(new uint[] { 1, 2 }, phoneBack.ChallengeIds);
         Assert.Equal(3u, phoneBack.SecurityLevel);
