@@ -12,7 +12,7 @@ namespace QuaraRo.Proto {
 		/// A null Item is not written; the receiver then gets null.
 		/// </summary>
 		[ProtoMember(5, Name = "IHNFGLCCKFI")]
-		public Ibckakiieie Item { get; set; }
+		public Item Item { get; set; }
 
 		}
 }

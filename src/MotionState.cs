@@ -12,7 +12,7 @@ namespace QuaraRo.Proto
         public Vector Direction { get; set; } = null!;
 
         [ProtoMember(9, Name = @"JBCABOABIDI")]
-        public Icofbbcmenf Detail { get; set; } = null!;
+        public MotionDetail Detail { get; set; } = null!;
 
         private IExtension? __pbn__extensionData;
         IExtension? IExtensible.GetExtensionObject(bool createIfMissing)

@@ -24,7 +24,7 @@ namespace QuaraRo.Proto {
 		[ProtoMember(3, Name = "EOLGLIPKLLA")]
 		public List<PileItem> PileItems { get; } = new List<PileItem>();
 		[ProtoMember(7, Name = "MMOFPGFOIHP", IsPacked = true)]
-		public List<Jjlenmplpno> Materials { get; } = new List<Jjlenmplpno>();
+		public List<Material> Materials { get; } = new List<Material>();
 		[ProtoMember(8, Name = "EKPMBIKMNFC")]
 		public List<RelicSecondary> SecondaryStats { get; } = new List<RelicSecondary>();
 		/// <summary>
@@ -36,7 +36,7 @@ namespace QuaraRo.Proto {
 		[ProtoMember(11, Name = "HIJDODKNGMN")]
 		public List<RelicSubStat> SubStats { get; } = new List<RelicSubStat>();
 		[ProtoMember(10, Name = "equipment_list")]
-		public List<Epfohobcmkp> EquipmentLists { get; } = new List<Epfohobcmkp>();
+		public List<Equipment> EquipmentLists { get; } = new List<Equipment>();
 		[ProtoMember(1, Name = "relic_list")]
 		public List<RelicInfo3> RelicLists { get; } = new List<RelicInfo3>();
 		[ProtoMember(14, Name = "EHNEEDLKFAC")]

@@ -126,8 +126,8 @@ public class JobTests
         Assert.Equal((101u, 7u, 2u), (stack2.ItemId, stack2.ItemUid, stack2.Count));
 
         var inventory = new SceneInventory();
-        inventory.Materials.Add((Jjlenmplpno)1);
-        inventory.Materials.Add((Jjlenmplpno)2);
+        inventory.Materials.Add((Material)1);
+        inventory.Materials.Add((Material)2);
         var relic = new RelicInfo3 { UniqueId = 8 };
         relic.SubAffixLists.Add(new RelicAffix());
         inventory.RelicLists.Add(relic);

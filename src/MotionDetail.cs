@@ -2,8 +2,8 @@ using ProtoBuf;
 
 namespace QuaraRo.Proto;
 
-[ProtoContract]
-public class Ibckakiieie : IExtensible
+[ProtoContract(Name = @"Icofbbcmenf")]
+public class MotionDetail : IExtensible
 {
     private IExtension __pbn__extensionData;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)

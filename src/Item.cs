@@ -2,8 +2,8 @@ using ProtoBuf;
 
 namespace QuaraRo.Proto;
 
-[ProtoContract]
-public class Epfohobcmkp : IExtensible
+[ProtoContract(Name = @"Ibckakiieie")]
+public class Item : IExtensible
 {
     private IExtension __pbn__extensionData;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -2,8 +2,8 @@ using ProtoBuf;
 
 namespace QuaraRo.Proto;
 
-[ProtoContract]
-public class Icofbbcmenf : IExtensible
+[ProtoContract(Name = @"Epfohobcmkp")]
+public class Equipment : IExtensible
 {
     private IExtension __pbn__extensionData;
     IExtension IExtensible.GetExtensionObject(bool createIfMissing)

@@ -1,6 +1,0 @@
-namespace QuaraRo.Proto;
-
-public enum Jjlenmplpno
-{
-    None = 0,
-}
