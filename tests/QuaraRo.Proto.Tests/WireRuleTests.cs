@@ -4,7 +4,7 @@ using static QuaraRo.Proto.Tests.Wire;
 
 namespace QuaraRo.Proto.Tests;
 
-/// <summary>The wire rules the jobs rest on, as the contracts' own comments state them.</summary>
+/// <summary>The wire rules the messages rest on, as the contracts' own comments state them.</summary>
 public class WireRuleTests
 {
     [Fact]

@@ -4,8 +4,8 @@ using static QuaraRo.Proto.Tests.Wire;
 
 namespace QuaraRo.Proto.Tests;
 
-/// <summary>One test per job: real values, exact bytes worked out from the tags, then decoded back.</summary>
-public class JobTests
+/// <summary>One test per feature area: real values, exact bytes worked out from the tags, then decoded back.</summary>
+public class RoundTripTests
 {
     [Fact]
     public void SignIn_LoginRequestCarriesEnumsDeviceDetailsAndTwoByteTags()
