@@ -1,6 +1,5 @@
 using ProtoBuf;
 using System.Collections.Generic;
-using System.Text.Json.Serialization;
 
 namespace QuaraRo.Proto
 {

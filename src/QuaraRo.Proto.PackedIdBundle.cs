@@ -1,5 +1,4 @@
 using ProtoBuf;
-using System.Text.Json.Serialization;
 
 namespace QuaraRo.Proto
 {

@@ -1,6 +1,5 @@
 using ProtoBuf;
 using System.ComponentModel;
-using System.Text.Json.Serialization;
 
 namespace QuaraRo.Proto
 {
